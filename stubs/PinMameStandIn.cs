@@ -11,7 +11,7 @@ namespace VisualPinMameRomsUpdate.Stubs
 {
     static class PinMameStandIn
     {
-        static readonly string[] Flags = { "rol", "ror", "cabinet_mode", "skip_disclaimer", "skip_gameinfo", "cheat", "dmd_only", "debug", "ignore_rom_crc", "ddraw" };
+        static readonly string[] Zeros = { "dmd_pos_x", "dmd_pos_y", "rol", "ror", "cabinet_mode", "skip_disclaimer", "skip_gameinfo", "cheat", "dmd_only", "debug", "ignore_rom_crc", "ddraw" };
 
         static void Main(string[] args)
         {
@@ -19,18 +19,18 @@ namespace VisualPinMameRomsUpdate.Stubs
             var names = new System.Collections.Generic.List<string>(args) { "default", "globals" };
             foreach (string name in names)
             {
-                if (Array.IndexOf(root.GetSubKeyNames(), name) >= 0)
+                RegistryKey existing = root.OpenSubKey(name);
+                if (existing != null)
                 {
+                    existing.Close();
                     Console.WriteLine(name + " : already in registry, left as it is");
                     continue;
                 }
                 RegistryKey rom = root.CreateSubKey(name);
-                rom.SetValue("dmd_pos_x", 0, RegistryValueKind.DWord);
-                rom.SetValue("dmd_pos_y", 0, RegistryValueKind.DWord);
+                foreach (string zero in Zeros)
+                    rom.SetValue(zero, 0, RegistryValueKind.DWord);
                 rom.SetValue("dmd_width", 512, RegistryValueKind.DWord);
                 rom.SetValue("dmd_height", 128, RegistryValueKind.DWord);
-                foreach (string flag in Flags)
-                    rom.SetValue(flag, 0, RegistryValueKind.DWord);
                 rom.SetValue("fastframes", -1, RegistryValueKind.DWord);
                 rom.Close();
                 Console.WriteLine(name + " : created");
