@@ -360,7 +360,7 @@ namespace VisualPinMameRomsUpdate.Tests
             };
             Assert.AreEqual("VisualPinMameRomsUpdate.xml file don't exists", read());
 
-            File.WriteAllText(ConfigPath, "<config><debugComboBox>0</debugComboBox><debugComboBox>1</debugComboBox><cheat>1</cheat><positionsize_xTextBox> 12 </positionsize_xTextBox></config>");
+            File.WriteAllText(ConfigPath, "<config><debugComboBox>0</debugComboBox><debugComboBox>1</debugComboBox><positionsize_xTextBox> 12 </positionsize_xTextBox></config>");
             string errors = read();
             StringAssert.Contains("No value for positionSizeCheckBox\r\n", errors);
             StringAssert.Contains("No value for debugComboBox\r\n", errors);
