@@ -124,21 +124,6 @@ namespace VisualPinMameRomsUpdate
         public static bool SaveInFile(out string errorMessage)
         {
             string configFilePath = Path.Combine(GetApplicationPath(), "VisualPinMameRomsUpdate.xml");
-            if (File.Exists(configFilePath))
-            {
-                try
-                {
-                    // The old file is removed before the new document is built, so a failure while
-                    // writing leaves no file at all.
-                    File.Delete(configFilePath);
-                }
-                catch (Exception e)
-                {
-                    errorMessage = "VisualPinMameRomsUpdate.xml file already exists and can't be replaced : " + e;
-                    return false;
-                }
-            }
-            
             XmlDocument document = new XmlDocument();
             
             string content =  "<config>";
@@ -157,14 +142,27 @@ namespace VisualPinMameRomsUpdate
                     valueString = pair.Value.ToString();
                 }
                 
-                // Values are concatenated unescaped, so a text value holding "<" or "&" would make
-                // LoadXml below throw outside the try block.
-                content += "<" + pair.Key + ">" + valueString + "</" + pair.Key+ ">";
+                // Values are escaped, so a text value holding "<" or "&" reads back unchanged.
+                content += "<" + pair.Key + ">" + System.Security.SecurityElement.Escape(valueString) + "</" + pair.Key+ ">";
             }
             content += "</config>";
 
             // Element names are the dictionary keys, so every key must stay a valid XML name.
             document.LoadXml(content);
+            if (File.Exists(configFilePath))
+            {
+                try
+                {
+                    // The old file is removed only once the new document is built, so a failure
+                    // while building it keeps the old file.
+                    File.Delete(configFilePath);
+                }
+                catch (Exception e)
+                {
+                    errorMessage = "VisualPinMameRomsUpdate.xml file already exists and can't be replaced : " + e;
+                    return false;
+                }
+            }
             try
             {
                 document.Save(configFilePath);

@@ -181,7 +181,7 @@ namespace VisualPinMameRomsUpdate
                 int newY = 0;
                 int newWidth = 0;
                 int newHeight = 0;
-                if (positionsize_xTextBox.Text == "" || !positionsize_xTextBox.Text.All(char.IsDigit))
+                if (positionsize_xTextBox.Text == "" || !positionsize_xTextBox.Text.All(char.IsDigit) || !int.TryParse(positionsize_xTextBox.Text, out newX))
                 {
                     isCorrect = false;
                     // An empty string passes All(char.IsDigit) because All is true on an empty
@@ -194,7 +194,7 @@ namespace VisualPinMameRomsUpdate
                 {
                     newX = int.Parse(positionsize_xTextBox.Text);
                 }
-                if (positionsize_yTextBox.Text == "" || !positionsize_yTextBox.Text.All(char.IsDigit))
+                if (positionsize_yTextBox.Text == "" || !positionsize_yTextBox.Text.All(char.IsDigit) || !int.TryParse(positionsize_yTextBox.Text, out newY))
                 {
                     isCorrect = false;
                     AddLog("Incorrect value for Position Y", true);
@@ -203,7 +203,7 @@ namespace VisualPinMameRomsUpdate
                 {
                     newY = int.Parse(positionsize_yTextBox.Text);
                 }
-                if (positionsize_widthTextBox.Text == "" || !positionsize_widthTextBox.Text.All(char.IsDigit))
+                if (positionsize_widthTextBox.Text == "" || !positionsize_widthTextBox.Text.All(char.IsDigit) || !int.TryParse(positionsize_widthTextBox.Text, out newWidth))
                 {
                     isCorrect = false;
                     AddLog("Incorrect value for Size Width", true);
@@ -212,7 +212,7 @@ namespace VisualPinMameRomsUpdate
                 {
                     newWidth = int.Parse(positionsize_widthTextBox.Text);
                 }
-                if (positionsize_heightTextBox.Text == "" || !positionsize_heightTextBox.Text.All(char.IsDigit))
+                if (positionsize_heightTextBox.Text == "" || !positionsize_heightTextBox.Text.All(char.IsDigit) || !int.TryParse(positionsize_heightTextBox.Text, out newHeight))
                 {
                     isCorrect = false;
                     AddLog("Incorrect value for Size Height", true);

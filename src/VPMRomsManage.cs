@@ -21,6 +21,7 @@ namespace VisualPinMameRomsUpdate
                 rKey.Close();
                 return true;
             }
+            rKey?.Close();
             return false;
         }
         public static List<string> GetAllRoms(bool getDefaultToo)
@@ -62,8 +63,8 @@ namespace VisualPinMameRomsUpdate
                 {
                     RegistryValueKind kKind = rKey.GetValueKind(value);
                     rKey.SetValue(value, data, kKind);
-                    rKey.Close();
                 }
+                rKey?.Close();
             }
             return true;
         }
@@ -76,6 +77,7 @@ namespace VisualPinMameRomsUpdate
                 rKey.Close();
                 return data;
             }
+            rKey?.Close();
             return null;
         }
         public static bool DeleteRom(string romName)
@@ -142,7 +144,7 @@ namespace VisualPinMameRomsUpdate
                                 case "String":
                                 default:
                                     //Strings --> REG_SZ
-                                    var convertedValue = rKeyTemp.GetValue(value).ToString().Replace(@"\", @"\\");
+                                    var convertedValue = rKeyTemp.GetValue(value).ToString().Replace(@"\", @"\\").Replace("\"", "\\\"");
                                     valStr = "\"" + convertedValue + "\"";
                                     break;
                             }
@@ -150,6 +152,7 @@ namespace VisualPinMameRomsUpdate
                         }
                         // A blank line ends each key section.
                         regReady += "\r\n";
+                        rKeyTemp.Close();
                     }
                 }
                 rKey.Close();

@@ -300,6 +300,7 @@ namespace VisualPinMameRomsUpdate.Tests
             AddRom("default");
             Form1 form = Start();
             Find<TextBox>(form, "positionsize_xTextBox").Text = "33";
+            Find<TextBox>(form, "positionsize_yTextBox").Text = "1 < 2 & 3";
             Find<CheckBox>(form, "debugCheckBox").Checked = true;
             Find<ComboBox>(form, "fastFramesComboBox").SelectedItem = 10;
             Click(form, "saveConfigurationButton");
@@ -310,6 +311,7 @@ namespace VisualPinMameRomsUpdate.Tests
             StringAssert.Contains("<debugCheckbox>true</debugCheckbox>", xml);
             form = Start();
             Assert.AreEqual("33", Find<TextBox>(form, "positionsize_xTextBox").Text);
+            Assert.AreEqual("1 < 2 & 3", Find<TextBox>(form, "positionsize_yTextBox").Text);
             Assert.IsTrue(Find<CheckBox>(form, "debugCheckBox").Checked);
             Assert.AreEqual(10, Find<ComboBox>(form, "fastFramesComboBox").SelectedItem);
         }
