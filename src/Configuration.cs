@@ -96,7 +96,7 @@ namespace VisualPinMameRomsUpdate
                             FormElementsSelectedValues[key] = intValue;
                         }
                         if (FormElementsSelectedValues[key] is bool)
-                            FormElementsSelectedValues[key] = xmlValue == "true" ? true : false;
+                            FormElementsSelectedValues[key] = xmlValue == "true";
                     }
                     else
                     {
