@@ -37,13 +37,13 @@ namespace VisualPinMameRomsUpdate
                     // when getDefaultToo is true.
                     if (kname != "globals")
                     {
-                        if (getDefaultToo == true)
+                        if (getDefaultToo)
                         {
                             roms.Add(kname);
                         }
                         else
                         {
-                            if (getDefaultToo == false && kname != "default")
+                            if (kname != "default")
                                 roms.Add(kname);
                         }
                     }
@@ -137,7 +137,7 @@ namespace VisualPinMameRomsUpdate
                             {
                                 case "DWord":
                                     //Integers --> REG_DWORD
-                                    int regDwordVal = (int)rKeyTemp.GetValue(value, "hexValue");
+                                    int regDwordVal = (int)rKeyTemp.GetValue(value);
                                     string hexValueStr = regDwordVal.ToString("X");
                                     valStr = "dword:" + hexValueStr.PadLeft(8, '0').ToLower();
                                     break;
