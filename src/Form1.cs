@@ -190,36 +190,20 @@ namespace VisualPinMameRomsUpdate
                     // here.
                     AddLog("Incorrect value for Position X", true);
                 }
-                else
-                {
-                    newX = int.Parse(positionsize_xTextBox.Text);
-                }
                 if (positionsize_yTextBox.Text == "" || !positionsize_yTextBox.Text.All(char.IsDigit) || !int.TryParse(positionsize_yTextBox.Text, out newY))
                 {
                     isCorrect = false;
                     AddLog("Incorrect value for Position Y", true);
-                }
-                else
-                {
-                    newY = int.Parse(positionsize_yTextBox.Text);
                 }
                 if (positionsize_widthTextBox.Text == "" || !positionsize_widthTextBox.Text.All(char.IsDigit) || !int.TryParse(positionsize_widthTextBox.Text, out newWidth))
                 {
                     isCorrect = false;
                     AddLog("Incorrect value for Size Width", true);
                 }
-                else
-                {
-                    newWidth = int.Parse(positionsize_widthTextBox.Text);
-                }
                 if (positionsize_heightTextBox.Text == "" || !positionsize_heightTextBox.Text.All(char.IsDigit) || !int.TryParse(positionsize_heightTextBox.Text, out newHeight))
                 {
                     isCorrect = false;
                     AddLog("Incorrect value for Size Height", true);
-                }
-                else
-                {
-                    newHeight = int.Parse(positionsize_heightTextBox.Text);
                 }
 
                 // None of the four position and size values is written unless all four fields
